@@ -1,5 +1,4 @@
 using NationalInstruments.SourceModel;
-using NationalInstruments.Visa.SourceModel;
 
 namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
 {
