@@ -27,6 +27,6 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.Tests
         /// The catalog item that a palette entry's ICatalogMetadataAddendum&lt;&gt; names.
         /// </summary>
         public static Type CatalogItemOf(object addendum) =>
-            addendum.GetType().GetInterfaces().Single(i => i.GetGenericTypeDefinition() == typeof(ICatalogMetadataAddendum<>)).GetGenericArguments()[0];
+            addendum.GetType().GetInterfaces().Single(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(ICatalogMetadataAddendum<>)).GetGenericArguments()[0];
     }
 }

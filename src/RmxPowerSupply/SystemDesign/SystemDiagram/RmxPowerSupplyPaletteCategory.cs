@@ -13,7 +13,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemDiagram
     [WithPaletteDisplayInfoMetadata(
     typeof(RmxPowerSupplyPaletteCategory),
     displayName: nameof(LocalizedStrings.RmxPowerSuppliesCategoryName),
-    PaletteIconPath = "pack://application:,,,/NationalInstruments.Rmxps.SystemDesigner;component/NineGridImages/Palette_GenericImage40x40.xml",
+    PaletteIconPath = "pack://application:,,,/NationalInstruments.RmxPowerSupply.SystemDesign.Plugin;component/Resources/NineGridImages/Palette_GenericImage40x40.xml",
     Weight = 0.0)]
     public class RmxPowerSupplyPaletteCategory : IPaletteCategoryExport
     {
