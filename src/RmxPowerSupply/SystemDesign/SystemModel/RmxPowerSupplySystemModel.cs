@@ -25,7 +25,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
         /// The local name must stay equal to the third argument of BuildNetworkDevice below. The
         /// namespace must match the one used by RmxPowerSupplyKind.Name.
         /// </summary>
-        public static readonly XName Name = XName.Get("Rmx4101Volts20Amps10", "http://www.ni.com/RmxPowerSupply.SystemDesigner/SystemModel");
+        public static readonly XName Name = XName.Get("Rmx4101Volts20Amps10", RmxPowerSupplySystemModelNamespaceSchema.ParsableNamespaceName);
         public void Build(ICatalogItemBuilder builder)
         {
             // The string passed here repeats the local part of Name, so renaming one without the
@@ -44,7 +44,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
     [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     public class Rmx4101Volts36Amps6CatalogItem : ICatalogItemExport<RmxPowerSupplyKind>
     {
-        public static readonly XName Name = XName.Get("Rmx4101Volts36Amps6", "http://www.ni.com/RmxPowerSupply.SystemDesigner/SystemModel");
+        public static readonly XName Name = XName.Get("Rmx4101Volts36Amps6", RmxPowerSupplySystemModelNamespaceSchema.ParsableNamespaceName);
         public void Build(ICatalogItemBuilder builder)
         {
             var device = builder.BuildNetworkDevice(RmxPowerSupplyKind.Name, LocalizedStrings.RMXPowerSupply, "Rmx4101Volts36Amps6");
@@ -59,7 +59,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
     [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     public class Rmx4101Volts60Amps3Dot5CatalogItem : ICatalogItemExport<RmxPowerSupplyKind>
     {
-        public static readonly XName Name = XName.Get("Rmx4101Volts60Amps3Dot5", "http://www.ni.com/RmxPowerSupply.SystemDesigner/SystemModel");
+        public static readonly XName Name = XName.Get("Rmx4101Volts60Amps3Dot5", RmxPowerSupplySystemModelNamespaceSchema.ParsableNamespaceName);
         public void Build(ICatalogItemBuilder builder)
         {
             var device = builder.BuildNetworkDevice(RmxPowerSupplyKind.Name, LocalizedStrings.RMXPowerSupply, "Rmx4101Volts60Amps3Dot5");
@@ -74,7 +74,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
     [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     public class Rmx4101Volts100Amps2CatalogItem : ICatalogItemExport<RmxPowerSupplyKind>
     {
-        public static readonly XName Name = XName.Get("Rmx4101Volts100Amps2", "http://www.ni.com/RmxPowerSupply.SystemDesigner/SystemModel");
+        public static readonly XName Name = XName.Get("Rmx4101Volts100Amps2", RmxPowerSupplySystemModelNamespaceSchema.ParsableNamespaceName);
         public void Build(ICatalogItemBuilder builder)
         {
             var device = builder.BuildNetworkDevice(RmxPowerSupplyKind.Name, LocalizedStrings.RMXPowerSupply, "Rmx4101Volts100Amps2");
@@ -90,7 +90,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
     [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     public class Rmx4102Volts20Amps20CatalogItem : ICatalogItemExport<RmxPowerSupplyKind>
     {
-        public static readonly XName Name = XName.Get("Rmx4102Volts20Amps20", "http://www.ni.com/RmxPowerSupply.SystemDesigner/SystemModel");
+        public static readonly XName Name = XName.Get("Rmx4102Volts20Amps20", RmxPowerSupplySystemModelNamespaceSchema.ParsableNamespaceName);
         public void Build(ICatalogItemBuilder builder)
         {
             var device = builder.BuildNetworkDevice(RmxPowerSupplyKind.Name, LocalizedStrings.RMXPowerSupply, "Rmx4102Volts20Amps20");
@@ -105,7 +105,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
     [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     public class Rmx4102Volts36Amps12CatalogItem : ICatalogItemExport<RmxPowerSupplyKind>
     {
-        public static readonly XName Name = XName.Get("Rmx4102Volts36Amps12", "http://www.ni.com/RmxPowerSupply.SystemDesigner/SystemModel");
+        public static readonly XName Name = XName.Get("Rmx4102Volts36Amps12", RmxPowerSupplySystemModelNamespaceSchema.ParsableNamespaceName);
         public void Build(ICatalogItemBuilder builder)
         {
             var device = builder.BuildNetworkDevice(RmxPowerSupplyKind.Name, LocalizedStrings.RMXPowerSupply, "Rmx4102Volts36Amps12");
@@ -120,7 +120,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
     [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     public class Rmx4102Volts60Amps7CatalogItem : ICatalogItemExport<RmxPowerSupplyKind>
     {
-        public static readonly XName Name = XName.Get("Rmx4102Volts60Amps7", "http://www.ni.com/RmxPowerSupply.SystemDesigner/SystemModel");
+        public static readonly XName Name = XName.Get("Rmx4102Volts60Amps7", RmxPowerSupplySystemModelNamespaceSchema.ParsableNamespaceName);
         public void Build(ICatalogItemBuilder builder)
         {
             var device = builder.BuildNetworkDevice(RmxPowerSupplyKind.Name, LocalizedStrings.RMXPowerSupply, "Rmx4102Volts60Amps7");
@@ -135,7 +135,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
     [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     public class Rmx4102Volts100Amps4CatalogItem : ICatalogItemExport<RmxPowerSupplyKind>
     {
-        public static readonly XName Name = XName.Get("Rmx4102Volts100Amps4", "http://www.ni.com/RmxPowerSupply.SystemDesigner/SystemModel");
+        public static readonly XName Name = XName.Get("Rmx4102Volts100Amps4", RmxPowerSupplySystemModelNamespaceSchema.ParsableNamespaceName);
         public void Build(ICatalogItemBuilder builder)
         {
             var device = builder.BuildNetworkDevice(RmxPowerSupplyKind.Name, LocalizedStrings.RMXPowerSupply, "Rmx4102Volts100Amps4");
@@ -151,7 +151,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
     [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     public class Rmx4104Volts20Amps40CatalogItem : ICatalogItemExport<RmxPowerSupplyKind>
     {
-        public static readonly XName Name = XName.Get("Rmx4104Volts20Amps40", "http://www.ni.com/RmxPowerSupply.SystemDesigner/SystemModel");
+        public static readonly XName Name = XName.Get("Rmx4104Volts20Amps40", RmxPowerSupplySystemModelNamespaceSchema.ParsableNamespaceName);
         public void Build(ICatalogItemBuilder builder)
         {
             var device = builder.BuildNetworkDevice(RmxPowerSupplyKind.Name, LocalizedStrings.RMXPowerSupply, "Rmx4104Volts20Amps40");
@@ -166,7 +166,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
     [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     public class Rmx4104Volts36Amps24CatalogItem : ICatalogItemExport<RmxPowerSupplyKind>
     {
-        public static readonly XName Name = XName.Get("Rmx4104Volts36Amps24", "http://www.ni.com/RmxPowerSupply.SystemDesigner/SystemModel");
+        public static readonly XName Name = XName.Get("Rmx4104Volts36Amps24", RmxPowerSupplySystemModelNamespaceSchema.ParsableNamespaceName);
         public void Build(ICatalogItemBuilder builder)
         {
             var device = builder.BuildNetworkDevice(RmxPowerSupplyKind.Name, LocalizedStrings.RMXPowerSupply, "Rmx4104Volts36Amps24");
@@ -181,7 +181,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
     [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     public class Rmx4104Volts60Amps14CatalogItem : ICatalogItemExport<RmxPowerSupplyKind>
     {
-        public static readonly XName Name = XName.Get("Rmx4104Volts60Amps14", "http://www.ni.com/RmxPowerSupply.SystemDesigner/SystemModel");
+        public static readonly XName Name = XName.Get("Rmx4104Volts60Amps14", RmxPowerSupplySystemModelNamespaceSchema.ParsableNamespaceName);
         public void Build(ICatalogItemBuilder builder)
         {
             var device = builder.BuildNetworkDevice(RmxPowerSupplyKind.Name, LocalizedStrings.RMXPowerSupply, "Rmx4104Volts60Amps14");
@@ -196,7 +196,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
     [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     public class Rmx4104Volts100Amps8CatalogItem : ICatalogItemExport<RmxPowerSupplyKind>
     {
-        public static readonly XName Name = XName.Get("Rmx4104Volts100Amps8", "http://www.ni.com/RmxPowerSupply.SystemDesigner/SystemModel");
+        public static readonly XName Name = XName.Get("Rmx4104Volts100Amps8", RmxPowerSupplySystemModelNamespaceSchema.ParsableNamespaceName);
         public void Build(ICatalogItemBuilder builder)
         {
             var device = builder.BuildNetworkDevice(RmxPowerSupplyKind.Name, LocalizedStrings.RMXPowerSupply, "Rmx4104Volts100Amps8");
@@ -215,10 +215,9 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
     public class RmxPowerSupplyKind : VisaTcpInstrResourceKind
     {
         /// <summary>
-        /// The kind name shares its namespace with every catalog item Name, so a change to that
-        /// namespace string must be made in all of them.
+        /// The kind name shares its namespace, the schema's, with every catalog item Name.
         /// </summary>
-        public static readonly KindName Name = KindName.Get("RmxPowerSupply.RmxPowerSupply", "http://www.ni.com/RmxPowerSupply.SystemDesigner/SystemModel");
+        public static readonly KindName Name = KindName.Get("RmxPowerSupply.RmxPowerSupply", RmxPowerSupplySystemModelNamespaceSchema.ParsableNamespaceName);
     }
     #endregion
 
