@@ -17,7 +17,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
     /// tool place this item when a device reports this vendor and model identifier.
     /// </summary>
     [ExportItemToCatalog(typeof(Rmx4101Volts20Amps10CatalogItem))]
-    [WithHardwareIdentifierMetadata("NATIONAL INSTRUMENTS", "RMX20-10-LAN", 6, 0, 0)]
+    [WithHardwareIdentifierMetadata(RmxPowerSupplyHardwareIdentifier.VendorName, "RMX20-10-LAN", 6, RmxPowerSupplyHardwareIdentifier.VendorIdentifier, RmxPowerSupplyHardwareIdentifier.ProductIdentifier)]
     [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     public class Rmx4101Volts20Amps10CatalogItem : ICatalogItemExport<RmxPowerSupplyKind>
     {
@@ -40,7 +40,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
 
     #region Rmx4101Volts36Amps6CatalogItem
     [ExportItemToCatalog(typeof(Rmx4101Volts36Amps6CatalogItem))]
-    [WithHardwareIdentifierMetadata("NATIONAL INSTRUMENTS", "RMX36-6-LAN", 6, 0, 0)]
+    [WithHardwareIdentifierMetadata(RmxPowerSupplyHardwareIdentifier.VendorName, "RMX36-6-LAN", 6, RmxPowerSupplyHardwareIdentifier.VendorIdentifier, RmxPowerSupplyHardwareIdentifier.ProductIdentifier)]
     [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     public class Rmx4101Volts36Amps6CatalogItem : ICatalogItemExport<RmxPowerSupplyKind>
     {
@@ -55,7 +55,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
 
     #region Rmx4101Volts60Amps3Dot5CatalogItem
     [ExportItemToCatalog(typeof(Rmx4101Volts60Amps3Dot5CatalogItem))]
-    [WithHardwareIdentifierMetadata("NATIONAL INSTRUMENTS", "RMX60-3.5-LAN", 6, 0, 0)]
+    [WithHardwareIdentifierMetadata(RmxPowerSupplyHardwareIdentifier.VendorName, "RMX60-3.5-LAN", 6, RmxPowerSupplyHardwareIdentifier.VendorIdentifier, RmxPowerSupplyHardwareIdentifier.ProductIdentifier)]
     [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     public class Rmx4101Volts60Amps3Dot5CatalogItem : ICatalogItemExport<RmxPowerSupplyKind>
     {
@@ -70,7 +70,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
 
     #region Rmx4101Volts100Amps2CatalogItem
     [ExportItemToCatalog(typeof(Rmx4101Volts100Amps2CatalogItem))]
-    [WithHardwareIdentifierMetadata("NATIONAL INSTRUMENTS", "RMX100-2-LAN", 6, 0, 0)]
+    [WithHardwareIdentifierMetadata(RmxPowerSupplyHardwareIdentifier.VendorName, "RMX100-2-LAN", 6, RmxPowerSupplyHardwareIdentifier.VendorIdentifier, RmxPowerSupplyHardwareIdentifier.ProductIdentifier)]
     [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     public class Rmx4101Volts100Amps2CatalogItem : ICatalogItemExport<RmxPowerSupplyKind>
     {
@@ -86,7 +86,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
 
     #region Rmx4102Volts20Amps20CatalogItem
     [ExportItemToCatalog(typeof(Rmx4102Volts20Amps20CatalogItem))]
-    [WithHardwareIdentifierMetadata("NATIONAL INSTRUMENTS", "RMX20-20-LAN", 6, 0, 0)]
+    [WithHardwareIdentifierMetadata(RmxPowerSupplyHardwareIdentifier.VendorName, "RMX20-20-LAN", 6, RmxPowerSupplyHardwareIdentifier.VendorIdentifier, RmxPowerSupplyHardwareIdentifier.ProductIdentifier)]
     [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     public class Rmx4102Volts20Amps20CatalogItem : ICatalogItemExport<RmxPowerSupplyKind>
     {
@@ -101,7 +101,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
 
     #region Rmx4102Volts36Amps12CatalogItem
     [ExportItemToCatalog(typeof(Rmx4102Volts36Amps12CatalogItem))]
-    [WithHardwareIdentifierMetadata("NATIONAL INSTRUMENTS", "RMX36-12-LAN", 6, 0, 0)]
+    [WithHardwareIdentifierMetadata(RmxPowerSupplyHardwareIdentifier.VendorName, "RMX36-12-LAN", 6, RmxPowerSupplyHardwareIdentifier.VendorIdentifier, RmxPowerSupplyHardwareIdentifier.ProductIdentifier)]
     [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     public class Rmx4102Volts36Amps12CatalogItem : ICatalogItemExport<RmxPowerSupplyKind>
     {
@@ -116,7 +116,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
 
     #region Rmx4102Volts60Amps7CatalogItem
     [ExportItemToCatalog(typeof(Rmx4102Volts60Amps7CatalogItem))]
-    [WithHardwareIdentifierMetadata("NATIONAL INSTRUMENTS", "RMX60-7-LAN", 6, 0, 0)]
+    [WithHardwareIdentifierMetadata(RmxPowerSupplyHardwareIdentifier.VendorName, "RMX60-7-LAN", 6, RmxPowerSupplyHardwareIdentifier.VendorIdentifier, RmxPowerSupplyHardwareIdentifier.ProductIdentifier)]
     [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     public class Rmx4102Volts60Amps7CatalogItem : ICatalogItemExport<RmxPowerSupplyKind>
     {
@@ -131,7 +131,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
 
     #region Rmx4102Volts100Amps4CatalogItem
     [ExportItemToCatalog(typeof(Rmx4102Volts100Amps4CatalogItem))]
-    [WithHardwareIdentifierMetadata("NATIONAL INSTRUMENTS", "RMX100-4-LAN", 6, 0, 0)]
+    [WithHardwareIdentifierMetadata(RmxPowerSupplyHardwareIdentifier.VendorName, "RMX100-4-LAN", 6, RmxPowerSupplyHardwareIdentifier.VendorIdentifier, RmxPowerSupplyHardwareIdentifier.ProductIdentifier)]
     [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     public class Rmx4102Volts100Amps4CatalogItem : ICatalogItemExport<RmxPowerSupplyKind>
     {
@@ -147,7 +147,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
 
     #region Rmx4104Volts20Amps40CatalogItem
     [ExportItemToCatalog(typeof(Rmx4104Volts20Amps40CatalogItem))]
-    [WithHardwareIdentifierMetadata("NATIONAL INSTRUMENTS", "RMX20-40-LAN", 6, 0, 0)]
+    [WithHardwareIdentifierMetadata(RmxPowerSupplyHardwareIdentifier.VendorName, "RMX20-40-LAN", 6, RmxPowerSupplyHardwareIdentifier.VendorIdentifier, RmxPowerSupplyHardwareIdentifier.ProductIdentifier)]
     [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     public class Rmx4104Volts20Amps40CatalogItem : ICatalogItemExport<RmxPowerSupplyKind>
     {
@@ -162,7 +162,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
 
     #region Rmx4104Volts36Amps24CatalogItem
     [ExportItemToCatalog(typeof(Rmx4104Volts36Amps24CatalogItem))]
-    [WithHardwareIdentifierMetadata("NATIONAL INSTRUMENTS", "RMX36-24-LAN", 6, 0, 0)]
+    [WithHardwareIdentifierMetadata(RmxPowerSupplyHardwareIdentifier.VendorName, "RMX36-24-LAN", 6, RmxPowerSupplyHardwareIdentifier.VendorIdentifier, RmxPowerSupplyHardwareIdentifier.ProductIdentifier)]
     [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     public class Rmx4104Volts36Amps24CatalogItem : ICatalogItemExport<RmxPowerSupplyKind>
     {
@@ -177,7 +177,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
 
     #region Rmx4104Volts60Amps14CatalogItem
     [ExportItemToCatalog(typeof(Rmx4104Volts60Amps14CatalogItem))]
-    [WithHardwareIdentifierMetadata("NATIONAL INSTRUMENTS", "RMX60-14-LAN", 6, 0, 0)]
+    [WithHardwareIdentifierMetadata(RmxPowerSupplyHardwareIdentifier.VendorName, "RMX60-14-LAN", 6, RmxPowerSupplyHardwareIdentifier.VendorIdentifier, RmxPowerSupplyHardwareIdentifier.ProductIdentifier)]
     [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     public class Rmx4104Volts60Amps14CatalogItem : ICatalogItemExport<RmxPowerSupplyKind>
     {
@@ -192,7 +192,7 @@ namespace NationalInstruments.RmxPowerSupply.SystemDesign.SystemModel
 
     #region Rmx4104Volts100Amps8CatalogItem
     [ExportItemToCatalog(typeof(Rmx4104Volts100Amps8CatalogItem))]
-    [WithHardwareIdentifierMetadata("NATIONAL INSTRUMENTS", "RMX100-8-LAN", 6, 0, 0)]
+    [WithHardwareIdentifierMetadata(RmxPowerSupplyHardwareIdentifier.VendorName, "RMX100-8-LAN", 6, RmxPowerSupplyHardwareIdentifier.VendorIdentifier, RmxPowerSupplyHardwareIdentifier.ProductIdentifier)]
     [WithHardwareDetectionMetadata(HardwareDetection.Automatic)]
     public class Rmx4104Volts100Amps8CatalogItem : ICatalogItemExport<RmxPowerSupplyKind>
     {
